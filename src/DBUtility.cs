@@ -1,5 +1,5 @@
 using System;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;

@@ -141,9 +141,9 @@ namespace CyveTix.Wizard
             }
             if (wizardStepIndex == lbs.Length - 1)
             {
-                // The last step's button reads "done" (see initUI), so submitting it ends the
-                // application.
-                Application.Exit();
+                // The last step's button reads "done" (see initUI), so submitting it closes the
+                // wizard, and Welcom then ends the application.
+                Close();
                 return;
             }
             wizardStepIndex++;

@@ -1,0 +1,1 @@
+UPDATE user_workstations SET is_quickservice=1;
