@@ -33,5 +33,28 @@ namespace CyveTix.Wizard.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void StartButtonOpensWizardAndClosingItEndsFirstUse()
+        {
+            Db.Reset();
+            Properties.Settings.Default.FirstTimeUse = true;
+            bool wizardShown = false;
+            Timer closeWizard = new Timer { Interval = 200 };
+            closeWizard.Tick += (sender, e) =>
+            {
+                closeWizard.Stop();
+                wizardShown = FrWizard.Instance.Visible;
+                ((Button)FrWizard.Instance.Controls.Find("pb_close", true)[0]).PerformClick();
+            };
+            Welcom welcom = new Welcom();
+            welcom.Show();
+            closeWizard.Start();
+            ((Button)welcom.Controls.Find("btn_start", true)[0]).PerformClick();
+
+            Assert.True(wizardShown);
+            Assert.True(welcom.IsDisposed);
+            Assert.False(Properties.Settings.Default.FirstTimeUse);
+        }
     }
 }
