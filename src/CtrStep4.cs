@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace CyveTix.Wizard
@@ -29,7 +30,7 @@ namespace CyveTix.Wizard
 
         public bool Submit()
         {
-            return DBUtility.SetPosIp(string.Join(".", tb_ip1.Text, tb_ip2.Text, tb_ip3.Text, tb_ip4.Text)) == 0;
+            return DBUtility.SetPosIp(string.Join(".", Array.ConvertAll(ipParts, box => box.Text))) == 0;
         }
     }
 }
