@@ -50,12 +50,14 @@ namespace CyveTix.Wizard
                 OdbcConnection conn = pri_db.getConn();
 
                 // Update the existing restaurant name.
-                pri_db.getTableFromSql("UPDATE restaurant SET restaurant_name=" + "'" + strName.Replace("'", "''") + "'");
+                pri_db.getTableFromSql("UPDATE restaurant SET restaurant_name=?", strName);
 
                 // ON DUPLICATE KEY UPDATE inserts header row 1 the first time and only rewrites
                 // line_1 after that, so repeated calls keep a single row.
-                string query = "insert descriptors_headers(descriptors_headers_id,line_1) values(1," + "'" + strName.Replace("'", "''") + "') ON DUPLICATE KEY UPDATE line_1=" + "'" + strName.Replace("'", "''") + "'";
+                string query = "insert descriptors_headers(descriptors_headers_id,line_1) values(1,?) ON DUPLICATE KEY UPDATE line_1=?";
                 OdbcDataAdapter da = new OdbcDataAdapter(query, conn);
+                da.SelectCommand.Parameters.AddWithValue("", strName);
+                da.SelectCommand.Parameters.AddWithValue("", strName);
                 da.Fill(ds, "result");
             }
 

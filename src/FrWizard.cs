@@ -132,12 +132,12 @@ namespace CyveTix.Wizard
         private void btn_step_forward_Click(object sender, EventArgs e)
         {
             ActiveControl = pl_left;
-            // A failed Submit only shows a warning. The wizard still advances, or exits on the
-            // last step.
+            // A failed Submit shows a warning and keeps the wizard on this step.
             bool yo = (stepuis[wizardStepIndex] as IStep).Submit();
             if (!yo)
             {
                 MessageBox.Show(Properties.Resources.fail_warnning);
+                return;
             }
             if (wizardStepIndex == lbs.Length - 1)
             {

@@ -18,13 +18,18 @@ namespace CyveTix.Wizard
             return conn;
         }
 
-        // Runs sql and returns its result.
-        public static DataTable getTableFromSql(string sql)
+        // Runs sql, with each of values bound in order to a ? in it, and returns its result.
+        public static DataTable getTableFromSql(string sql, params object[] values)
         {
             DataTable table = new DataTable();
             using (OdbcConnection conn = getConn())
             {
-                new OdbcDataAdapter(sql, conn).Fill(table);
+                OdbcDataAdapter adapter = new OdbcDataAdapter(sql, conn);
+                foreach (object value in values)
+                {
+                    adapter.SelectCommand.Parameters.AddWithValue("", value);
+                }
+                adapter.Fill(table);
             }
             return table;
         }

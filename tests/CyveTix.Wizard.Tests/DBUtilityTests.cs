@@ -14,14 +14,14 @@ namespace CyveTix.Wizard.Tests
         }
 
         [Fact]
-        public void RestaurantNameWithQuoteIsStoredOnceInBothTables()
+        public void RestaurantNameWithQuoteAndBackslashIsStoredOnceInBothTables()
         {
             Assert.Equal(0, DBUtility.SetRestaurantName("Old Name"));
-            Assert.Equal(0, DBUtility.SetRestaurantName("Mama's Kitchen"));
+            Assert.Equal(0, DBUtility.SetRestaurantName("Mama's Kitchen\\"));
 
-            Assert.Equal("Mama's Kitchen", DBUtility.GetRestaurantName());
+            Assert.Equal("Mama's Kitchen\\", DBUtility.GetRestaurantName());
             Assert.Equal("1", Db.Value("select count(*) from descriptors_headers"));
-            Assert.Equal("Mama's Kitchen", Db.Value("select line_1 from descriptors_headers where descriptors_headers_id = 1"));
+            Assert.Equal("Mama's Kitchen\\", Db.Value("select line_1 from descriptors_headers where descriptors_headers_id = 1"));
         }
 
         [Fact]

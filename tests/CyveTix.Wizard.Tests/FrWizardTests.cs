@@ -86,6 +86,28 @@ namespace CyveTix.Wizard.Tests
         }
 
         [Fact]
+        public void FailedSaveWarnsAndStaysOnTheStep()
+        {
+            bool warned = false;
+            using (FrWizard wizard = ShowWizard())
+            using (Timer closeWarning = new Timer { Interval = 200 })
+            {
+                closeWarning.Tick += (sender, e) =>
+                {
+                    closeWarning.Stop();
+                    warned = true;
+                    Application.OpenForms.Cast<Form>().Single(form => form.Modal).Close();
+                };
+                // Longer than the 100 characters that restaurant_name holds.
+                Find<TextBox>(wizard, "tb_name").Text = new string('x', 101);
+                closeWarning.Start();
+                Next(wizard);
+                Assert.True(warned);
+                Assert.False(Find<Button>(wizard, "btn_step_backward").Visible);
+            }
+        }
+
+        [Fact]
         public void Step2TableServiceShowsItsHintAndClearsQuickService()
         {
             using (FrWizard wizard = ShowWizard())
