@@ -133,8 +133,8 @@ namespace CyveTix.Wizard
         {
             ActiveControl = pl_left;
             // A failed Submit shows a warning and keeps the wizard on this step.
-            bool yo = (stepuis[wizardStepIndex] as IStep).Submit();
-            if (!yo)
+            bool submitted = (stepuis[wizardStepIndex] as IStep).Submit();
+            if (!submitted)
             {
                 MessageBox.Show(Properties.Resources.fail_warnning);
                 return;
