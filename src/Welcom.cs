@@ -60,9 +60,8 @@ namespace CyveTix.Wizard
             pictureBox1.BackgroundImage = Properties.Resources.pud_logo;
             pictureBox1.Height = Properties.Resources.pud_logo.Height;
             pictureBox1.Width = Properties.Resources.pud_logo.Width;
-            // 664 is the client width, so this centres the logo. A 280-pixel-wide logo gets Left =
-            // 192.
-            pictureBox1.Left = (664 - Properties.Resources.pud_logo.Width) / 2;
+            // This centres the logo. A 280-pixel-wide logo gets Left = 192.
+            pictureBox1.Left = (ClientSize.Width - Properties.Resources.pud_logo.Width) / 2;
             pictureBox1.Top = 100;
             btn_start.Text = Properties.Resources.welcome_btn_start;
             ActiveControl = label1;
