@@ -25,9 +25,8 @@ namespace CyveTix.Wizard
                 da.Fill(ds, "result");
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
-                Exception bex = ex.GetBaseException();
                 return "";
             }
 
@@ -61,9 +60,8 @@ namespace CyveTix.Wizard
                 da.Fill(ds, "result");
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
-                Exception bex = ex.GetBaseException();
                 // -1 means any failure; 0 means both statements ran.
                 return -1;
             }
@@ -84,9 +82,8 @@ namespace CyveTix.Wizard
                 da.Fill(ds, "result");
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
-                Exception bex = ex.GetBaseException();
                 return "";
             }
 
@@ -153,9 +150,8 @@ namespace CyveTix.Wizard
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Exception bex = ex.GetBaseException();
                 return -1;
             }
             return 0;
@@ -201,7 +197,6 @@ namespace CyveTix.Wizard
             }
             catch (Exception ex)
             {
-                Exception bex = ex.GetBaseException();
                 MessageBox.Show(ex.ToString(), Resources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
 

@@ -77,9 +77,8 @@ namespace CyveTix.Wizard
 				{
 					return 1;
 				}
-			} catch (Exception e) {
+			} catch (Exception) {
 				// Any failure is ignored and falls through to 0.
-				e.GetBaseException();
 			}
 			return 0;
 		}
