@@ -210,8 +210,6 @@ namespace CyveTix.Wizard
         /// </summary>
         public static void textBox_int_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            System.Windows.Forms.TextBox textBox = (System.Windows.Forms.TextBox)sender;
-
             // Check for non-numerical or non-backspace.
             if (e.KeyChar < '0' || e.KeyChar > '9')
             {
