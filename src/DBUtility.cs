@@ -114,7 +114,7 @@ namespace CyveTix.Wizard
                 if (ds.Tables["result"].Rows.Count <= 0)
                 {
                     string strQuery = "SELECT is_quickservice FROM user_workstations ORDER BY workstations_id";
-                    string intQuickservice = pri_db.getValueFromSql(strQuery, "is_quickservice", 3);
+                    string strQuickservice = pri_db.getValueFromSql(strQuery, "is_quickservice", 3);
 
 
                     string strHost = System.Net.Dns.GetHostName();
@@ -132,10 +132,10 @@ namespace CyveTix.Wizard
                     {
                         // Insert this host as a new POS.
                         strSQL = "insert into user_workstations(workstations_id,pos_name,revenue_center,ip_address,is_quickservice) values(";
-                        // The host name becomes pos_name, and intQuickservice is added with no
+                        // The host name becomes pos_name, and strQuickservice is added with no
                         // quotes, so an empty value from getValueFromSql ends the statement at the
                         // comma.
-                        strSQL = strSQL + (countId) + ",'" + strHost + "',1,'" + strSafeIp + "'," + intQuickservice + ")";
+                        strSQL = strSQL + (countId) + ",'" + strHost + "',1,'" + strSafeIp + "'," + strQuickservice + ")";
                         pri_db.ExecuteNonQuery(strSQL);
                     }
                     else
@@ -144,7 +144,7 @@ namespace CyveTix.Wizard
                         strSQL = strSQL + "',revenue_center=1";
 
                         strSQL = strSQL + ",ip_address='" + strSafeIp;
-                        strSQL = strSQL + "',is_quickservice=" + intQuickservice;
+                        strSQL = strSQL + "',is_quickservice=" + strQuickservice;
                         strSQL = strSQL + " WHERE pos_name='SERVER'";
                         pri_db.ExecuteNonQuery(strSQL);
                     }
