@@ -164,13 +164,10 @@ namespace CyveTix.Wizard
             // directory.
             fileName = "sql\\" + fileName + ".sql";
 
-            DataSet ds = new DataSet();
-            ds.Tables.Add("result");
             try
             {
                 OdbcConnection conn = pri_db.getConn();
                 OdbcCommand cmd = new OdbcCommand();
-                OdbcDataAdapter da = new OdbcDataAdapter();
                 cmd.Connection = conn;
                 StreamReader objReader = new StreamReader(fileName);
                 string sLine = "";
